@@ -193,10 +193,11 @@ namespace FPJ0000
                         // For example, qty 3 at price 1500 gives 4500.
                         decimal q5 = q3 * q4;
                         this.dv1.Rows[e.RowIndex].Cells["dvc_amt"].Value = q5;
+                        RefreshSum();
 
                     }
                     break;
-                case "item":
+                case "Item":
                     object o3 = this.dv1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                     if (o3 != null)
                     {
@@ -251,7 +252,6 @@ namespace FPJ0000
 
                     this.dv1.Rows[e.RowIndex].Cells["dvc_amt"].Value = amt;
 
-                    // The total label is updated only from this branch.
                     RefreshSum();
 
                     break;
