@@ -112,6 +112,8 @@ namespace FPJ0000
             // Validate and EndEdit push pending textbox and grid edits into the dataset; without
             // them the row being edited is not saved.
             this.Validate();
+            // Mono's Validate does nothing; ValidateChildren pushes the textbox edits there too.
+            this.ValidateChildren();
 
             this.bs.EndEdit();
             this.bsPart.EndEdit();
