@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 # A server of an earlier run that is still being ended holds the socket's lock for a while: try again.
-for i in $(seq 30); do service postgresql start >/dev/null 2>&1 && break; sleep 2; done
+for i in $(seq 60); do service postgresql start >/dev/null 2>&1 && break; sleep 2; done
 service postgresql start >/dev/null
 until pg_isready -q -h 127.0.0.1; do sleep 1; done
 su postgres -c "psql -q -v ON_ERROR_STOP=1" <<'SQL'
