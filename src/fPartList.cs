@@ -187,9 +187,9 @@ namespace FPJ0000
                         int q3 = 0;
                         decimal q4 = 0;
                         // An empty qty or price counts as 0, which gives an amount of 0.
-                        if (o1 != null)
+                        if (o1 is int)
                             q3 = (int)o1;
-                        if (o2 != null)
+                        if (o2 is decimal)
                             q4 = (decimal)o2;
 
                         // For example, qty 3 at price 1500 gives 4500.
@@ -198,10 +198,11 @@ namespace FPJ0000
                         RefreshSum();
 
                     }
+                    flv.Dispose();
                     break;
                 case "Item":
                     object o3 = this.dv1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-                    if (o3 != null)
+                    if (o3 is int)
                     {
                         int q3 = (int)o3;
                         if (q3 != -1)
@@ -216,7 +217,7 @@ namespace FPJ0000
                                 object oh4 = q4[0]["sid"];
                                 object oh5 = q4[0]["supply"];
 
-                                if (oh3 != null)
+                                if (oh3 is decimal)
                                 {
                                     decimal dec = (decimal)oh3;
                                     if (dec != 0)
@@ -248,8 +249,8 @@ namespace FPJ0000
                     object o5 = this.dv1.Rows[e.RowIndex].Cells["dvc_price"].Value;
 
                     // qty is stored as an int and widened here, e.g. 4 × 2500.5 = 10002.
-                    decimal oqty = (int)o4;
-                    decimal oprice = (decimal)o5;
+                    decimal oqty = o4 is int ? (int)o4 : 0;
+                    decimal oprice = o5 is decimal ? (decimal)o5 : 0;
                     decimal amt = oqty * oprice;
 
                     this.dv1.Rows[e.RowIndex].Cells["dvc_amt"].Value = amt;

@@ -130,6 +130,8 @@ namespace FPJ0000.Tests
 
             Assert.Equal(new[] { "해당 아이템이 존재하지 않습니다." }, Dialogs(() => Type(dv, 2, "dvc_item", "99")));
             Assert.Equal(DBNull.Value, dv.Rows[2].Cells["dvc_item"].Value);
+            // Leaving the empty item cell, as the grid reports it, does nothing.
+            Assert.Empty(Dialogs(() => Call(dv, "OnCellEndEdit", new DataGridViewCellEventArgs(dv.Columns["dvc_item"].Index, 2))));
             f.Close();
         }
 
