@@ -154,7 +154,7 @@ namespace FPJ0000
                     // Blank input is written back trimmed and no search runs.
                     if (q == "")
                     {
-                        this.dv1.Rows[e.RowIndex].Cells["dvc_itemName"].Value = q;
+                        this.dv1.Rows[e.RowIndex].Cells["dvc_itemname"].Value = q;
                         break;
                     }
 
@@ -193,8 +193,7 @@ namespace FPJ0000
                             q4 = (decimal)o2;
 
                         // For example, qty 3 at price 1500 gives 4500.
-                        decimal q5 = q3 * q4;
-                        this.dv1.Rows[e.RowIndex].Cells["dvc_amt"].Value = q5;
+                        this.dv1.Rows[e.RowIndex].Cells["dvc_amt"].Value = q3 * q4;
                         RefreshSum();
 
                     }
@@ -221,7 +220,7 @@ namespace FPJ0000
                                 {
                                     decimal dec = (decimal)oh3;
                                     if (dec != 0)
-                                        this.dv1.Rows[e.RowIndex].Cells["dvc_price"].Value = (decimal)oh3;
+                                        this.dv1.Rows[e.RowIndex].Cells["dvc_price"].Value = dec;
                                 }
 
                                 if (oh1 != null)
