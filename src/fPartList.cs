@@ -161,8 +161,8 @@ namespace FPJ0000
                     FCM0000.dsMSSQLTableAdapters.ItemsTableAdapter ta = new FCM0000.dsMSSQLTableAdapters.ItemsTableAdapter();
                     // The search runs first so that when nothing matches, the lookup dialog never
                     // opens and the typed text stays as entered.
-                    FCM0000.dsMSSQL.ItemsDataTable q1 = ta.GetSearch("%" + q + "%");
-                    if (q1 == null || q1.Rows.Count < 1)
+                    FCM0000.dsMSSQL.ItemsDataTable found = ta.GetSearch("%" + q + "%");
+                    if (found == null || found.Rows.Count < 1)
                     {
                         return;
                     }
@@ -184,16 +184,16 @@ namespace FPJ0000
 
                         object o1 = this.dv1.Rows[e.RowIndex].Cells["dvc_qty"].Value;
                         object o2 = this.dv1.Rows[e.RowIndex].Cells["dvc_price"].Value;
-                        int q3 = 0;
-                        decimal q4 = 0;
+                        int qty = 0;
+                        decimal price = 0;
                         // An empty qty or price counts as 0, which gives an amount of 0.
                         if (o1 is int)
-                            q3 = (int)o1;
+                            qty = (int)o1;
                         if (o2 is decimal)
-                            q4 = (decimal)o2;
+                            price = (decimal)o2;
 
                         // For example, qty 3 at price 1500 gives 4500.
-                        this.dv1.Rows[e.RowIndex].Cells["dvc_amt"].Value = q3 * q4;
+                        this.dv1.Rows[e.RowIndex].Cells["dvc_amt"].Value = qty * price;
                         RefreshSum();
 
                     }
@@ -203,18 +203,18 @@ namespace FPJ0000
                     object o3 = this.dv1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                     if (o3 is int)
                     {
-                        int q3 = (int)o3;
-                        if (q3 != -1)
+                        int itemIdx = (int)o3;
+                        if (itemIdx != -1)
                         {
                             FCM0000.dsMSSQLTableAdapters.ItemsTableAdapter ta2 = new FCM0000.dsMSSQLTableAdapters.ItemsTableAdapter();
-                            FCM0000.dsMSSQL.ItemsDataTable q4 = ta2.GetIDX(q3);
-                            if (q4.Count == 1)
+                            FCM0000.dsMSSQL.ItemsDataTable items = ta2.GetIDX(itemIdx);
+                            if (items.Count == 1)
                             {
-                                object oh1 = q4[0]["name"];
-                                object oh2 = q4[0]["model"];
-                                object oh3 = q4[0]["price"];
-                                object oh4 = q4[0]["sid"];
-                                object oh5 = q4[0]["supply"];
+                                object oh1 = items[0]["name"];
+                                object oh2 = items[0]["model"];
+                                object oh3 = items[0]["price"];
+                                object oh4 = items[0]["sid"];
+                                object oh5 = items[0]["supply"];
 
                                 if (oh3 is decimal)
                                 {
